@@ -974,13 +974,13 @@ namespace MideVio.Neo.SharedLibrary.Configuration
 		{
 			get
 			{
-				if( integralityTolerance >= 0.0 || integralityTolerance <= 0.5 )
+				if( integralityTolerance >= 0.0 && integralityTolerance <= 0.5 )
 				return integralityTolerance;
 				throw new ConfigurationException( StringResources.SharedLibrary_Common_InvalidConfigDataIntegralityTolerance( 0.0, 0.5, integralityTolerance ) );
 			}
 			set
 			{
-				if ( value >= 0.0 || value <= 0.5 )
+				if ( value >= 0.0 && value <= 0.5 )
 					integralityTolerance = value;
 				else
 					throw new ConfigurationException( StringResources.SharedLibrary_Common_InvalidConfigDataIntegralityTolerance( 0.0, 0.5, value ) );

@@ -33,10 +33,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Configuration
         /// </summary>
         public static void WriteConfiguration( string sectionName, object value )
         {
-            XElement root = new XElement( sectionName, new XAttribute( "type", value.GetType().AssemblyQualifiedName ) );
-            using( XmlWriter writer = root.CreateWriter() )
+            XDocument body = new XDocument();
+            using( XmlWriter writer = body.CreateWriter() )
                 new XmlSerializer( value.GetType() ).Serialize( writer, value );
-            root.Save( GetSectionPath( sectionName ) );
+            new XElement( sectionName, new XAttribute( "type", value.GetType().AssemblyQualifiedName ), body.Root ).Save( GetSectionPath( sectionName ) );
         }
 
         private static string GetSectionPath( string sectionName )
