@@ -974,16 +974,16 @@ namespace MideVio.Neo.SharedLibrary.Configuration
 		{
 			get
 			{
-				if( integralityTolerance >= 0.0 && integralityTolerance <= 0.5 )
+				if( integralityTolerance >= INTEGRALITY_TOLERANCE_MIN_VALUE && integralityTolerance <= INTEGRALITY_TOLERANCE_MAX_VALUE )
 				return integralityTolerance;
-				throw new ConfigurationException( StringResources.SharedLibrary_Common_InvalidConfigDataIntegralityTolerance( 0.0, 0.5, integralityTolerance ) );
+				throw new ConfigurationException( StringResources.SharedLibrary_Common_InvalidConfigDataIntegralityTolerance( INTEGRALITY_TOLERANCE_MIN_VALUE, INTEGRALITY_TOLERANCE_MAX_VALUE, integralityTolerance ) );
 			}
 			set
 			{
-				if ( value >= 0.0 && value <= 0.5 )
+				if ( value >= INTEGRALITY_TOLERANCE_MIN_VALUE && value <= INTEGRALITY_TOLERANCE_MAX_VALUE )
 					integralityTolerance = value;
 				else
-					throw new ConfigurationException( StringResources.SharedLibrary_Common_InvalidConfigDataIntegralityTolerance( 0.0, 0.5, value ) );
+					throw new ConfigurationException( StringResources.SharedLibrary_Common_InvalidConfigDataIntegralityTolerance( INTEGRALITY_TOLERANCE_MIN_VALUE, INTEGRALITY_TOLERANCE_MAX_VALUE, value ) );
 			}
 		}
 
