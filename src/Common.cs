@@ -449,15 +449,15 @@ namespace MideVio.Neo.SharedLibrary
                     // This reads the processor settings outside the try below, so the first
                     // GetString call throws if that section cannot be read. Only a culture name
                     // that cannot be created falls back to the current culture.
-                    string cultureInfo = ProcessorConfigurationView.GetProcessorSettings().AppLanguage;
+                    string cultureName = ProcessorConfigurationView.GetProcessorSettings().AppLanguage;
                     // if null, use current culture
-                    if (cultureInfo == null)
-                        cultureInfo = System.Globalization.CultureInfo.CurrentCulture.Name;
+                    if (cultureName == null)
+                        cultureName = System.Globalization.CultureInfo.CurrentCulture.Name;
                     // try to create configured culture.
                     try
                     {
                         // validate that the culture is registered
-                        ci = new System.Globalization.CultureInfo(cultureInfo, false);
+                        ci = new System.Globalization.CultureInfo(cultureName, false);
                     }
                     catch (Exception)
                     {
